@@ -1,0 +1,11 @@
+global using Cyrino.Bio.Infrastructure;
+global using Cyrino.Bio.Infrastructure.LimsDB.Models;
+global using System;
+global using System.Linq.Expressions;
+global using System.Text.Json;
+global using System.Collections.Generic;
+global using System.Linq;
+global using SqlSugar;
+global using Microsoft.Extensions.DependencyInjection;
+global using System.Configuration;
+global using System.Runtime.InteropServices;

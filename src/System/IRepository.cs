@@ -1,0 +1,6 @@
+namespace System
+{
+    public partial interface IRepository<TEntity> where TEntity : class , new()
+    {
+    }
+}
