@@ -43,13 +43,17 @@ public class SimpleClient<T> where T : class, new()
         return Convert.ToInt32(Context.Ado.Execute(sql, Values(entity, Inserted), c => c.ExecuteScalar()));
     }
 
-    /// <summary>Sets every column but the keys, the identity and IsOnlyIgnoreUpdate on the row with the entity's keys.</summary>
+    /// <summary>
+    /// Sets every column but the keys, the identity and IsOnlyIgnoreUpdate on the row with the
+    /// entity's keys; a table of keys alone sets its keys to the same values.
+    /// </summary>
     public bool Update(T entity)
     {
-        var set = Updated.Select((c, i) => $"{c.Name} = @p{i}");
-        var where = Keys.Select((c, i) => $"{c.Name} = @p{Updated.Length + i}");
+        var updated = Updated.Length > 0 ? Updated : Keys;
+        var set = updated.Select((c, i) => $"{c.Name} = @p{i}");
+        var where = Keys.Select((c, i) => $"{c.Name} = @p{updated.Length + i}");
         var sql = $"UPDATE {Table} SET {string.Join(", ", set)} WHERE {string.Join(" AND ", where)}";
-        return Context.Ado.Execute(sql, Values(entity, Updated.Concat(Keys)), c => c.ExecuteNonQuery()) > 0;
+        return Context.Ado.Execute(sql, Values(entity, updated.Concat(Keys)), c => c.ExecuteNonQuery()) > 0;
     }
 
     public bool DeleteById(object id) =>
