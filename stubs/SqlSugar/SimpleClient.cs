@@ -21,6 +21,9 @@ public class SimpleClient<T> where T : class, new()
     private static readonly Column[] Updated = Inserted
         .Where(c => !c.Attribute.IsPrimaryKey && !c.Attribute.IsOnlyIgnoreUpdate).ToArray();
     private static readonly string Select = $"SELECT {string.Join(", ", Columns.Select(c => c.Name))} FROM {Table}";
+    private static readonly string InsertSql =
+        $"INSERT INTO {Table} ({string.Join(", ", Inserted.Select(c => c.Name))}) " +
+        $"VALUES ({string.Join(", ", Inserted.Select((c, i) => "@p" + i))})";
 
     public SimpleClient() { }
 
@@ -33,13 +36,13 @@ public class SimpleClient<T> where T : class, new()
 
     public List<T> GetList() => Query(Select);
 
-    public bool Insert(T entity) => Context.Ado.Execute(InsertSql(), Values(entity, Inserted), c => c.ExecuteNonQuery()) > 0;
+    public bool Insert(T entity) => Context.Ado.Execute(InsertSql, Values(entity, Inserted), c => c.ExecuteNonQuery()) > 0;
 
     /// <summary>Inserts the row and returns the value that the database gave its identity column.</summary>
     public int InsertReturnIdentity(T entity)
     {
         var identity = Columns.FirstOrDefault(c => c.Attribute.IsIdentity);
-        var sql = InsertSql() + (identity == null ? "" : " RETURNING " + identity.Name);
+        var sql = InsertSql + (identity == null ? "" : " RETURNING " + identity.Name);
         return Convert.ToInt32(Context.Ado.Execute(sql, Values(entity, Inserted), c => c.ExecuteScalar()));
     }
 
@@ -59,10 +62,6 @@ public class SimpleClient<T> where T : class, new()
     public bool DeleteById(object id) =>
         Context.Ado.Execute($"DELETE FROM {Table} WHERE {Keys[0].Name} = @p0", [new SugarParameter("@p0", id)],
             c => c.ExecuteNonQuery()) > 0;
-
-    private static string InsertSql() =>
-        $"INSERT INTO {Table} ({string.Join(", ", Inserted.Select(c => c.Name))}) " +
-        $"VALUES ({string.Join(", ", Inserted.Select((c, i) => "@p" + i))})";
 
     /// <summary>The columns' values as parameters @p0, @p1, ...; enums as their numbers.</summary>
     private static SugarParameter[] Values(T entity, IEnumerable<Column> columns) =>
