@@ -18,12 +18,17 @@ public class SimpleClient<T> where T : class, new()
         .Where(c => !c.Attribute.IsIgnore).ToArray();
     private static readonly Column[] Keys = Columns.Where(c => c.Attribute.IsPrimaryKey).ToArray();
     private static readonly Column[] Inserted = Columns.Where(c => !c.Attribute.IsIdentity).ToArray();
+    // Every column but the keys, the identity and IsOnlyIgnoreUpdate; a table of keys alone sets
+    // its keys to the same values.
     private static readonly Column[] Updated = Inserted
-        .Where(c => !c.Attribute.IsPrimaryKey && !c.Attribute.IsOnlyIgnoreUpdate).ToArray();
+        .Where(c => !c.Attribute.IsPrimaryKey && !c.Attribute.IsOnlyIgnoreUpdate).ToArray() is { Length: > 0 } set ? set : Keys;
     private static readonly string Select = $"SELECT {string.Join(", ", Columns.Select(c => c.Name))} FROM {Table}";
     private static readonly string InsertSql =
         $"INSERT INTO {Table} ({string.Join(", ", Inserted.Select(c => c.Name))}) " +
         $"VALUES ({string.Join(", ", Inserted.Select((c, i) => "@p" + i))})";
+    private static readonly string UpdateSql =
+        $"UPDATE {Table} SET {string.Join(", ", Updated.Select((c, i) => $"{c.Name} = @p{i}"))} " +
+        $"WHERE {string.Join(" AND ", Keys.Select((c, i) => $"{c.Name} = @p{Updated.Length + i}"))}";
 
     public SimpleClient() { }
 
@@ -46,18 +51,9 @@ public class SimpleClient<T> where T : class, new()
         return Convert.ToInt32(Context.Ado.Execute(sql, Values(entity, Inserted), c => c.ExecuteScalar()));
     }
 
-    /// <summary>
-    /// Sets every column but the keys, the identity and IsOnlyIgnoreUpdate on the row with the
-    /// entity's keys; a table of keys alone sets its keys to the same values.
-    /// </summary>
-    public bool Update(T entity)
-    {
-        var updated = Updated.Length > 0 ? Updated : Keys;
-        var set = updated.Select((c, i) => $"{c.Name} = @p{i}");
-        var where = Keys.Select((c, i) => $"{c.Name} = @p{updated.Length + i}");
-        var sql = $"UPDATE {Table} SET {string.Join(", ", set)} WHERE {string.Join(" AND ", where)}";
-        return Context.Ado.Execute(sql, Values(entity, updated.Concat(Keys)), c => c.ExecuteNonQuery()) > 0;
-    }
+    /// <summary>Sets the Updated columns on the row with the entity's keys.</summary>
+    public bool Update(T entity) =>
+        Context.Ado.Execute(UpdateSql, Values(entity, Updated.Concat(Keys)), c => c.ExecuteNonQuery()) > 0;
 
     public bool DeleteById(object id) =>
         Context.Ado.Execute($"DELETE FROM {Table} WHERE {Keys[0].Name} = @p0", [new SugarParameter("@p0", id)],
