@@ -26,6 +26,8 @@ public class SimpleClient<T> where T : class, new()
     private static readonly string InsertSql =
         $"INSERT INTO {Table} ({string.Join(", ", Inserted.Select(c => c.Name))}) " +
         $"VALUES ({string.Join(", ", Inserted.Select((c, i) => "@p" + i))})";
+    private static readonly string InsertReturnIdentitySql = InsertSql +
+        (Columns.FirstOrDefault(c => c.Attribute.IsIdentity) is { } identity ? " RETURNING " + identity.Name : "");
     private static readonly string UpdateSql =
         $"UPDATE {Table} SET {string.Join(", ", Updated.Select((c, i) => $"{c.Name} = @p{i}"))} " +
         $"WHERE {string.Join(" AND ", Keys.Select((c, i) => $"{c.Name} = @p{Updated.Length + i}"))}";
@@ -44,12 +46,8 @@ public class SimpleClient<T> where T : class, new()
     public bool Insert(T entity) => Context.Ado.Execute(InsertSql, Values(entity, Inserted), c => c.ExecuteNonQuery()) > 0;
 
     /// <summary>Inserts the row and returns the value that the database gave its identity column.</summary>
-    public int InsertReturnIdentity(T entity)
-    {
-        var identity = Columns.FirstOrDefault(c => c.Attribute.IsIdentity);
-        var sql = InsertSql + (identity == null ? "" : " RETURNING " + identity.Name);
-        return Convert.ToInt32(Context.Ado.Execute(sql, Values(entity, Inserted), c => c.ExecuteScalar()));
-    }
+    public int InsertReturnIdentity(T entity) =>
+        Convert.ToInt32(Context.Ado.Execute(InsertReturnIdentitySql, Values(entity, Inserted), c => c.ExecuteScalar()));
 
     /// <summary>Sets the Updated columns on the row with the entity's keys.</summary>
     public bool Update(T entity) =>
