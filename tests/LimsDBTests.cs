@@ -118,6 +118,17 @@ public class LimsDBTests
         Assert.Null(table.GetById(rolledBack));
         Assert.Equal("committed", table.GetById(committed).ParamCode);
         Assert.True(table.DeleteById(committed));
+
+        // A scope that ends with its transaction open rolls it back and frees what it locked.
+        using (var scope = Provider.CreateScope())
+        {
+            scope.ServiceProvider.GetRequiredService<ITransactionScope>().BeginTran();
+            scope.ServiceProvider.GetRequiredService<LimsDBCom>().Tsys_Mgi_Singlebarcode.Insert(new Tsys_Mgi_Singlebarcode { BarcodeNo = 1 });
+        }
+        other.ServiceProvider.GetRequiredService<ISqlSugarClient>().Ado.CommandTimeOut = 5;
+        var barcodes = other.ServiceProvider.GetRequiredService<LimsDBCom>().Tsys_Mgi_Singlebarcode;
+        Assert.True(barcodes.Insert(new Tsys_Mgi_Singlebarcode { BarcodeNo = 1 }));
+        Assert.True(barcodes.DeleteById(1));
     }
 
     [Fact]

@@ -44,7 +44,7 @@ public interface ISqlSugarClient
     void RollbackTran();
 }
 
-public class SqlSugarClient : ISqlSugarClient
+public class SqlSugarClient : ISqlSugarClient, IDisposable
 {
     public SqlSugarClient(ConnectionConfig config) => Ado = new AdoProvider(config, Aop);
 
@@ -56,6 +56,9 @@ public class SqlSugarClient : ISqlSugarClient
     public void BeginTran() => Ado.BeginTran();
     public void CommitTran() => Ado.EndTran(commit: true);
     public void RollbackTran() => Ado.EndTran(commit: false);
+
+    /// <summary>The DI scope's end: a transaction still open is rolled back and the connection closed.</summary>
+    public void Dispose() => Ado.Dispose();
 }
 
 /// <summary>Runs the statements of one client on PostgreSQL.</summary>
@@ -99,6 +102,14 @@ public class AdoProvider
         {
             if (_transaction == null) Release();
         }
+    }
+
+    internal void Dispose()
+    {
+        _transaction?.Dispose();
+        _transaction = null;
+        _connection?.Dispose();
+        _connection = null;
     }
 
     private NpgsqlConnection Connect()
