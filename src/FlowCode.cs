@@ -38,12 +38,12 @@ public static class FlowCode
     /// <summary>
     /// 安全用药全血
     /// </summary>
-    public const string 安全用药_全血 = "SAFEMEDICA";
+    public const string 安全用药_全血 = "SAFEMEDICABLOOD";
 
     /// <summary>
     /// 安全用药口腔拭子
     /// </summary>
-    public const string 安全用药_口腔拭子 = "SAFEMEDICABLOOD";
+    public const string 安全用药_口腔拭子 = "SAFEMEDICA";
 
     /// <summary>
     /// 外周血细胞染色体核型分析
