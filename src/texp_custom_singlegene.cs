@@ -92,11 +92,11 @@ public partial class Texp_Custom_Singlegene
     /// 受检者类型(CT95)（父、母、先、其他）
     /// </summary>
     [SugarColumn(ColumnName = "examinee_type")]
-    public int? ExamineeType { get; set; } = 200;
+    public int? ExamineeType { get; set; } = (int)SingleGeneBusiness.ExamineeType.未填;
 
     /// <summary>
     /// 检测目的(CT51)
     /// </summary>
     [SugarColumn(ColumnName = "test_purpose")]
-    public int? TestPurpose { get; set; } = 200;
+    public int? TestPurpose { get; set; } = (int)SingleGeneBusiness.TestPurposeType.未填;
 }
